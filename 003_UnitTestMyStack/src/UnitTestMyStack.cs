@@ -25,10 +25,9 @@ namespace UnitTestMyStack
         public void TestPushPop()
         {
             myStack.Push(5);
-            int num = 5;
 
             int returnValue = myStack.Pop();
-            Assert.AreEqual(num, returnValue);
+            Assert.AreEqual(5, returnValue);
 
         }
 
@@ -81,10 +80,9 @@ namespace UnitTestMyStack
         public void TestPushPopInt()
         {
             myIntStackGeneric.Push(5);
-            int num = 5;
 
             int returnValue = myIntStackGeneric.Pop();
-            Assert.AreEqual(num, returnValue);
+            Assert.AreEqual(5, returnValue);
         }
 
         [TestMethod]
